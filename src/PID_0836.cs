@@ -1,0 +1,16 @@
+using System.ComponentModel.Composition;
+
+namespace ObsaVio.MyPassports
+{
+    [Export("DeviceViewModelFactory", typeof(ObsaVio.DevicePlugin.IDeviceViewModelFactory))]
+    [ExportMetadata("PID", "0836")]
+    [ExportMetadata("VID", "1058")]
+    public class PID_0836 : ObsaVio.DevicePlugin.IDeviceViewModelFactory
+    {
+        public ObsaVio.DevicePlugin.IDeviceViewModel CreateDeviceViewModel(ObsaVio.DevicePlugin.IDeviceModel model)
+        {
+            // Same as PID_0816. Among the AIR entries, only the PID metadata value differs.
+            return new ViewModel(model, "GENERIC_DEVICE_MYPASSPORT_AIR", UriExtension.ImageResource("MP_Air_144x144.png"));
+        }
+    }
+}
